@@ -86,7 +86,7 @@ namespace xc
             {
                 // speed_usage has Minimum 1 and the NumericUpDown default Maximum of 100, so the
                 // divisor is never zero. At 100% the factor is 350.
-                time = 10 + 35000 / Convert.ToInt32(speed_usage.Value) * Math.Sqrt(Convert.ToInt32(Math.Abs(galaxy_finish.Value - galaxy_start.Value)) * 20000000 / speed1);
+                time = 10 + 35000 / Convert.ToInt32(speed_usage.Value) * Math.Sqrt(Convert.ToInt32(Math.Abs(galaxy_finish.Value - galaxy_start.Value)) * 20000000L / speed1);
             }
             else
                 if (system_start.Value != system_finish.Value)

@@ -72,8 +72,8 @@ namespace xc
                 Assert.Equal("0 48 16", Time(form));
                 Set(form, "system_finish", 11);
                 Assert.Equal("1 31 10", Time(form));
-                Set(form, "galaxy_finish", 2);
-                Assert.Equal("3 33 10", Time(form));
+                Set(form, "galaxy_finish", 201);
+                Assert.Equal("50 12 29", Time(form));
             }
         }
 
