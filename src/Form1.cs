@@ -86,23 +86,23 @@ namespace xc
             {
                 // speed_usage has Minimum 1 and the NumericUpDown default Maximum of 100, so the
                 // divisor is never zero. At 100% the factor is 350.
-                time = 10 + 35000 / Convert.ToInt32(speed_usage.Value) * Math.Sqrt(Convert.ToInt32(Math.Abs(galaxy_finish.Value - galaxy_start.Value)) * 20000000L / speed1);
+                time = 10 + 35000.0 / Convert.ToInt32(speed_usage.Value) * Math.Sqrt(Convert.ToInt32(Math.Abs(galaxy_finish.Value - galaxy_start.Value)) * 20000000L / speed1);
             }
             else
                 if (system_start.Value != system_finish.Value)
             {
                 // Example: systems 10 apart at speed1 15000 and 100% give 10 + 350 * sqrt(3650000
                 // / 15000), about 5469.7 seconds.
-                time = 10 + 35000 / Convert.ToInt32(speed_usage.Value) * Math.Sqrt((2700000 + Convert.ToInt32(Math.Abs(system_finish.Value - system_start.Value)) * 95000) / speed1);
+                time = 10 + 35000.0 / Convert.ToInt32(speed_usage.Value) * Math.Sqrt((2700000 + Convert.ToInt32(Math.Abs(system_finish.Value - system_start.Value)) * 95000) / speed1);
             }
             else
                     if (planet_start.Value != planet_finish.Value)
             {
-                time = 10 + 35000 / Convert.ToInt32(speed_usage.Value) * Math.Sqrt((1000000 + Convert.ToInt32(Math.Abs(planet_finish.Value - planet_start.Value)) * 5000) / speed1);
+                time = 10 + 35000.0 / Convert.ToInt32(speed_usage.Value) * Math.Sqrt((1000000 + Convert.ToInt32(Math.Abs(planet_finish.Value - planet_start.Value)) * 5000) / speed1);
             }
             else
             {
-                time = 10 + 35000 / Convert.ToInt32(speed_usage.Value) * Math.Sqrt((5000) / speed1);
+                time = 10 + 35000.0 / Convert.ToInt32(speed_usage.Value) * Math.Sqrt((5000) / speed1);
             }
             // Convert.ToInt32 rounds to the nearest second instead of truncating, so 5469.7
             // becomes 5470. Exact halves go to the even neighbour.
