@@ -74,46 +74,46 @@ namespace xc
             }
             // Bonuses add to a base multiplier of 1, and the EM bonus grows with Zar. Example:
             // base 10000 with RD 5 and nothing else gives 10000 * 1.5 = 15000. Base speed is at
-            // least 1 and levels are never negative, so speed1 stays above zero for the divisions
+            // least 1 and levels are never negative, so speed stays above zero for the divisions
             // below.
-            double speed1 = Convert.ToDouble(base_speed.Value) * ((1 + (0.1 * RD)) + (0.2 * ID) + (0.3 * GD) + (0.1 * shadow) + ((0.03 + (0.002 * Zar)) * EM));
+            double speed = Convert.ToDouble(base_speed.Value) * ((1 + (0.1 * RD)) + (0.2 * ID) + (0.3 * GD) + (0.1 * shadow) + ((0.03 + (0.002 * Zar)) * EM));
             // Only the shown speed applies the percentage. The time formulas take the unscaled
-            // speed1 and the percentage separately. At 50% the example above shows 7500.
-            really_speed.Text = Convert.ToString(speed1 * Convert.ToInt32(speed_usage.Value) / 100);
+            // speed and the percentage separately. At 50% the example above shows 7500.
+            really_speed.Text = Convert.ToString(speed * Convert.ToInt32(speed_usage.Value) / 100);
             // Distance comes from the highest coordinate that differs: galaxy first, then system,
             // then planet. Identical coordinates fall through to a fixed distance of 5000.
             if (galaxy_start.Value != galaxy_finish.Value)
             {
                 // speed_usage has Minimum 1 and the NumericUpDown default Maximum of 100, so the
                 // divisor is never zero. At 100% the factor is 350.
-                time = 10 + 35000.0 / Convert.ToInt32(speed_usage.Value) * Math.Sqrt(Convert.ToInt32(Math.Abs(galaxy_finish.Value - galaxy_start.Value)) * 20000000L / speed1);
+                time = 10 + 35000.0 / Convert.ToInt32(speed_usage.Value) * Math.Sqrt(Convert.ToInt32(Math.Abs(galaxy_finish.Value - galaxy_start.Value)) * 20000000L / speed);
             }
             else
                 if (system_start.Value != system_finish.Value)
             {
-                // Example: systems 10 apart at speed1 15000 and 100% give 10 + 350 * sqrt(3650000
+                // Example: systems 10 apart at speed 15000 and 100% give 10 + 350 * sqrt(3650000
                 // / 15000), about 5469.7 seconds.
-                time = 10 + 35000.0 / Convert.ToInt32(speed_usage.Value) * Math.Sqrt((2700000 + Convert.ToInt32(Math.Abs(system_finish.Value - system_start.Value)) * 95000) / speed1);
+                time = 10 + 35000.0 / Convert.ToInt32(speed_usage.Value) * Math.Sqrt((2700000 + Convert.ToInt32(Math.Abs(system_finish.Value - system_start.Value)) * 95000) / speed);
             }
             else
                     if (planet_start.Value != planet_finish.Value)
             {
-                time = 10 + 35000.0 / Convert.ToInt32(speed_usage.Value) * Math.Sqrt((1000000 + Convert.ToInt32(Math.Abs(planet_finish.Value - planet_start.Value)) * 5000) / speed1);
+                time = 10 + 35000.0 / Convert.ToInt32(speed_usage.Value) * Math.Sqrt((1000000 + Convert.ToInt32(Math.Abs(planet_finish.Value - planet_start.Value)) * 5000) / speed);
             }
             else
             {
-                time = 10 + 35000.0 / Convert.ToInt32(speed_usage.Value) * Math.Sqrt((5000) / speed1);
+                time = 10 + 35000.0 / Convert.ToInt32(speed_usage.Value) * Math.Sqrt((5000) / speed);
             }
             // Convert.ToInt32 rounds to the nearest second instead of truncating, so 5469.7
             // becomes 5470. Exact halves go to the even neighbour.
-            int time1 = Convert.ToInt32(time);
+            int seconds = Convert.ToInt32(time);
             // Hours are not capped at 24, while minutes and seconds always end up in 0–59. For
             // 5470 the result is 1 h 31 m 10 s.
-            time_hour.Text = Convert.ToString(time1 / 3600);
-            time1 = time1 % 3600;
-            time_minute.Text = Convert.ToString(time1 / 60);
-            time1 = time1 % 60;
-            time_secund.Text = time1.ToString();
+            time_hour.Text = Convert.ToString(seconds / 3600);
+            seconds = seconds % 3600;
+            time_minute.Text = Convert.ToString(seconds / 60);
+            seconds = seconds % 60;
+            time_secund.Text = seconds.ToString();
         }
 
         /// <summary>
